@@ -1,0 +1,52 @@
+using System;
+
+namespace dsgfhjkljhgrfd
+{
+    class Program
+    {
+        static void Main()
+        {
+            Console.Clear();
+            Console.WriteLine("1) Зашифровать");
+            Console.WriteLine("2) Расшифровать");
+            Console.Write("Для ввода: ");
+            var f = Console.ReadLine();
+            switch (f)
+            {
+                case "1":
+                    Шифрование();
+                    Console.ReadLine();
+                    Main();
+                    break;
+                case "2":
+                    Расшифровка();
+                    Console.ReadLine();
+                    Main();
+                    break;
+                default:
+                    Main();
+                    break;
+            }
+        }
+        internal static void Шифрование()
+        {
+            Console.Clear();
+            Console.WriteLine("Введите текст: ");
+            var f = Console.ReadLine();
+            Console.WriteLine("Введите ключ: ");
+            var k = Console.ReadLine();
+            var s = MVPlibrary.MVP.EncryptProRus(f, k);
+            Console.WriteLine("Зашифрованный вид: "+s);
+        }
+        internal static void Расшифровка()
+        {
+            Console.Clear();
+            Console.WriteLine("Введите текст: ");
+            var f = Console.ReadLine();
+            Console.WriteLine("Введите ключ: ");
+            var k = Console.ReadLine();
+            var s = MVPlibrary.MVP.DecryptProRus(f,k);
+            Console.WriteLine("Расшифрованный вид: " + s);
+        }
+    }
+}
