@@ -18,7 +18,7 @@ namespace dsgfhjkljhgrfd
         [Fact]
         public void EncryptsText()
         {
-            Assert.Contains("Зашифрованный вид: Ъьжщпю, каы!", Run(Program.Шифрование, "Привет, мир!\nключ\n"));
+            Assert.Contains("Зашифрованный вид: Ъьжщпю, каы!", Run(Program.Main, "1\nПривет, мир!\nключ\n"));
         }
 
         [Fact]

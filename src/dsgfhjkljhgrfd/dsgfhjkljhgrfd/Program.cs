@@ -4,8 +4,9 @@ namespace dsgfhjkljhgrfd
 {
     class Program
     {
-        static void Main()
+        internal static void Main()
         {
+        start:
             Console.Clear();
             Console.WriteLine("1) Зашифровать");
             Console.WriteLine("2) Расшифровать");
@@ -16,16 +17,17 @@ namespace dsgfhjkljhgrfd
                 case "1":
                     Шифрование();
                     Console.ReadLine();
-                    Main();
                     break;
                 case "2":
                     Расшифровка();
                     Console.ReadLine();
-                    Main();
                     break;
                 default:
-                    Main();
                     break;
+            }
+            if (f != null)
+            {
+                goto start;
             }
         }
         internal static void Шифрование()
