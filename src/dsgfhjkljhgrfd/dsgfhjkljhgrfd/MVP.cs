@@ -26,7 +26,7 @@ namespace MVPlibrary
                 var i = Alphabet.IndexOf(char.ToLower(result[j]));
                 if (i >= 0 && shifts.Length > 0)
                 {
-                    var letter = Alphabet[(i + direction * shifts[used++ % shifts.Length] + 33) % 33];
+                    var letter = Alphabet[(i + direction * shifts[used++ % shifts.Length] + Alphabet.Length) % Alphabet.Length];
                     result[j] = char.IsUpper(result[j]) ? char.ToUpper(letter) : letter;
                 }
             }
